@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Velvomex.Ohsheep.Iso.Drone
+{
+    public class DroneIsoRef : MonoBehaviour
+    {
+    }
+}

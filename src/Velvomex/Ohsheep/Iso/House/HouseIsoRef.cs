@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Velvomex.Ohsheep.Iso.House
+{
+    public class HouseIsoRef : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Velvomex.Ohsheep.Iso.Silo
+{
+    public class SiloIsoRef : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Velvomex.Ohsheep.Iso.TrophyCabnet
+{
+    public class TrophyCabnetIsoRef : MonoBehaviour
+    {
+    }
+}
